@@ -29,6 +29,7 @@ namespace Android.App
     public class AlertDialog : global::Android.App.Dialog, global::Android.Content.IDialogInterface
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='android.app']/class[@name='AlertDialog']/method[@name='getButton' and count(parameter)=1 and parameter[1][@type='int']]"
+        [global::Android.Runtime.Register ("getButton", "(I)Landroid/widget/Button;", "GetGetButton_IHandler")]
         public virtual global::Android.Widget.Button GetButton (int whichButton)
         {
             // The JNI method ID is looked up once, on the first call, and kept in id_getButton_I
@@ -54,6 +55,7 @@ namespace Android.App
         static IntPtr id_getButton_I;
 
         // Metadata.xml XPath method reference: path="/api/package[@name='android.app']/class[@name='AlertDialog']/method[@name='setMessage' and count(parameter)=1 and parameter[1][@type='java.lang.CharSequence']]"
+        [global::Android.Runtime.Register ("setMessage", "(Ljava/lang/CharSequence;)V", "GetSetMessage_Ljava_lang_CharSequence_Handler")]
         public virtual void SetMessage (global::Java.Lang.ICharSequence message)
         {
             // The method ID is resolved lazily with the void-returning signature, since the

@@ -14,7 +14,6 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Java.Interop;
 
 namespace Android.Widget {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.widget']/class[@name='TwoLineListItem']"

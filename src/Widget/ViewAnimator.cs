@@ -16,8 +16,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using Android.Views.Animations;
-using Android.Views.Accessibility;
-using Java.Interop;
 
 namespace Android.Widget {
 	// Metadata.xml XPath class reference: path="/api/package[@name='android.widget']/class[@name='ViewAnimator']"

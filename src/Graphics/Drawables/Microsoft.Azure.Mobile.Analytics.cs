@@ -63,6 +63,7 @@ namespace Android.Graphics.Drawables {
 			// Write-only: there is no getter, so the value is kept only on the native object.
 			// Example: for an instance of a subclass, GetType() is not BitmapDrawable, so the
 			// setter takes the nonvirtual branch and runs the native class's own setGravity.
+			[global::Android.Runtime.Register ("setGravity", "(I)V", "GetSetGravity_IHandler")]
 			set {
 				if (id_setGravity_I == IntPtr.Zero)
 					id_setGravity_I = JNIEnv.GetMethodID (class_ref, "setGravity", "(I)V");
@@ -178,6 +179,7 @@ namespace Android.Graphics {
 		static Delegate cb_addRoundRect_Landroid_graphics_RectF_FFLandroid_graphics_Path_Direction_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='android.graphics']/class[@name='Path']/method[@name='addRoundRect' and count(parameter)=4 and parameter[1][@type='android.graphics.RectF'] and parameter[2][@type='float'] and parameter[3][@type='float'] and parameter[4][@type='android.graphics.Path.Direction']]"
+		[global::Android.Runtime.Register ("addRoundRect", "(Landroid/graphics/RectF;FFLandroid/graphics/Path$Direction;)V", "GetAddRoundRect_Landroid_graphics_RectF_FFLandroid_graphics_Path_Direction_Handler")]
 		public virtual void AddRoundRect (global::Android.Graphics.RectF rect, float rx, float ry, global::Android.Graphics.Path.Direction dir)
 		{
 			// The descriptor reads: a RectF object, two floats, a Direction object, and a void
@@ -303,6 +305,7 @@ namespace Android.Graphics {
 		/// Forwards to the native describeContents and returns its int. The virtual call is used
 		/// for an exact Point, and the nonvirtual call on class_ref for subclasses.
 		/// </summary>
+		[global::Android.Runtime.Register ("describeContents", "()I", "GetDescribeContentsHandler")]
 		public virtual int DescribeContents ()
 		{
 			if (id_describeContents == IntPtr.Zero)
@@ -343,6 +346,7 @@ namespace Android.Graphics {
 		/// Forwards to the native writeToParcel with the parcel's handle and the flags, following
 		/// the same dispatch rule as DescribeContents.
 		/// </summary>
+		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
 		public virtual void WriteToParcel (global::Android.OS.Parcel @out, int flags)
 		{
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
@@ -480,6 +484,7 @@ namespace Android.Graphics {
 		/// Same dispatch as Point: a virtual call for an exact RectF, and a nonvirtual call on
 		/// class_ref for subclasses.
 		/// </summary>
+		[global::Android.Runtime.Register ("describeContents", "()I", "GetDescribeContentsHandler")]
 		public virtual int DescribeContents ()
 		{
 			if (id_describeContents == IntPtr.Zero)
@@ -520,6 +525,7 @@ namespace Android.Graphics {
 		/// Forwards the parcel handle and flags to the native writeToParcel, virtually only for an
 		/// exact RectF.
 		/// </summary>
+		[global::Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler")]
 		public virtual void WriteToParcel (global::Android.OS.Parcel @out, int flags)
 		{
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
