@@ -30,7 +30,7 @@ public class DeviceTests {
 		Assert.Equal ("mounted", Android.OS.Environment.ExternalStorageState);
 
 		var file = System.IO.Path.GetTempFileName ();
-		File.WriteAllText (file, File.ReadAllText (Device.SettingsPath).Replace ("\"generic\"", "\"acme\"").Replace ("25", "34")
+		File.WriteAllText (file, File.ReadAllText (Device.SettingsPath).Replace ("\"generic\"", "\"acme\"").Replace ("\"SDK_INT\": 25", "\"SDK_INT\": 34")
 			.Replace ("/storage/emulated/0", "/sdcard").Replace ("\"mounted\"", "\"removed\""));
 		System.Environment.SetEnvironmentVariable (Device.SettingsVariable, file);
 		try {

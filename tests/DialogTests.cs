@@ -10,7 +10,7 @@ using Xunit;
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 public class DialogTests {
-	internal static Context Context => Java.Lang.Object.GetObject<Context> (Device.Context (), JniHandleOwnership.TransferLocalRef);
+	internal static Context Context => DeviceTests.Wrap<Context> (Device.Context ());
 
 	class CancelListener : Java.Lang.Object, IDialogInterfaceOnCancelListener {
 		public readonly List<IDialogInterface> Cancelled = new List<IDialogInterface> ();

@@ -96,7 +96,7 @@ public class GraphicsTests {
 	{
 		calls.Clear ();
 		var path = JavaVM.Deref (new OwnPath ().Handle);
-		var rect = new OwnRectF ();
+		var rect = JavaVM.Deref (new OwnRectF ().Handle);
 		var drawable = JavaVM.Deref (new OwnDrawable (Wrap<Bitmap> (JavaVM.New ("android/graphics/Bitmap"))).Handle);
 		var point = JavaVM.Deref (new OwnPoint ().Handle);
 		point ["x"] = 7;
@@ -104,9 +104,9 @@ public class GraphicsTests {
 		var parcel = JavaVM.Deref (JavaVM.New ("android/os/Parcel"));
 
 		JavaVM.CallVirtual (path, "addRoundRect", "(Landroid/graphics/RectF;FFLandroid/graphics/Path$Direction;)V",
-			JavaVM.Deref (rect.Handle), 2f, 2f, JavaVM.Deref (Path.Direction.Ccw.Handle));
-		Assert.Equal (0, JavaVM.CallVirtual (JavaVM.Deref (rect.Handle), "describeContents", "()I"));
-		JavaVM.CallVirtual (JavaVM.Deref (rect.Handle), "writeToParcel", "(Landroid/os/Parcel;I)V", parcel, 0);
+			rect, 2f, 2f, JavaVM.Deref (Path.Direction.Ccw.Handle));
+		Assert.Equal (0, JavaVM.CallVirtual (rect, "describeContents", "()I"));
+		JavaVM.CallVirtual (rect, "writeToParcel", "(Landroid/os/Parcel;I)V", parcel, 0);
 		JavaVM.CallVirtual (drawable, "setGravity", "(I)V", 48);
 		Assert.Equal (9, JavaVM.CallVirtual (point, "describeContents", "()I"));
 		JavaVM.CallVirtual (point, "writeToParcel", "(Landroid/os/Parcel;I)V", parcel, 0);
