@@ -50,6 +50,9 @@ public class DialogTests {
 		Assert.Equal (new [] { ((object) dialog, -1), (dialog, 2) }, clicks);
 		Assert.Equal (2, java ["checkedItem"]);
 		Assert.Same (dialog, Assert.Single (cancel.Cancelled));
+		// a disposed listener that the dialog still holds is an error, not an endless call into itself
+		cancel.Dispose ();
+		Assert.Throws<MissingMethodException> (() => Device.Cancel (dialog.Handle));
 	}
 
 	[Fact]

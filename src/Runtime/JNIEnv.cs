@@ -145,6 +145,13 @@ namespace Android.Runtime {
 			}
 		}
 
+		/// <summary>The managed type that a Java class was defined for by CreateInstance, or null.</summary>
+		internal static Type GetManagedType (string className)
+		{
+			lock (managedClasses)
+				return managedClasses.Keys.FirstOrDefault (t => GetJniName (t) == className);
+		}
+
 		static IEnumerable<Type> BaseTypes (Type type)
 		{
 			for (; type != null; type = type.BaseType)

@@ -2,8 +2,9 @@
  * The base of every binding: holds the JNI handle of its Java object (a reference of its own), and
  * maps a Java handle back to a managed wrapper. GetObject returns the live managed peer of a Java
  * object where there is one; otherwise it builds a wrapper of the type that the nearest class in
- * the object's Java class chain is registered under, or for an abstract or interface type its
- * ...Invoker type.
+ * the object's Java class chain is registered under (for a class made for a managed subclass, that
+ * subclass, through its (IntPtr, JniHandleOwnership) constructor), or for an abstract or interface
+ * type its ...Invoker type.
  */
 using System;
 using System.Collections.Generic;
@@ -78,7 +79,7 @@ namespace Java.Lang {
 					.Where (t => t.GetCustomAttribute<RegisterAttribute> (false) != null)
 					.ToLookup (t => t.GetCustomAttribute<RegisterAttribute> (false).Name);
 			Type target = JNIEnv.GetClassNames (handle)
-				.Select (name => typeMap [name].FirstOrDefault (t => type.IsAssignableFrom (t) && !t.IsAbstract && !t.IsInterface))
+				.Select (name => typeMap [name].Append (JNIEnv.GetManagedType (name)).FirstOrDefault (t => t != null && type.IsAssignableFrom (t) && !t.IsAbstract && !t.IsInterface))
 				.FirstOrDefault (t => t != null);
 			if (target == null)
 				target = type.IsAbstract || type.IsInterface ? type.Assembly.GetType (type.FullName + "Invoker", true) : type;
