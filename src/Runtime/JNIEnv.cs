@@ -15,6 +15,7 @@ using DeviceVM;
 namespace Android.Runtime {
 	public static class JNIEnv {
 		static readonly Dictionary<Type, IntPtr> managedClasses = new Dictionary<Type, IntPtr> ();
+		static readonly Dictionary<string, Type> managedTypes = new Dictionary<string, Type> ();
 
 		static long[] Slots (JValue[] args) => args == null ? Array.Empty<long> () : args.Select (a => a.Slot).ToArray ();
 
@@ -133,7 +134,9 @@ namespace Android.Runtime {
 			lock (managedClasses) {
 				if (managedClasses.TryGetValue (type, out IntPtr kls))
 					return kls;
-				kls = JavaVM.DefineClass (GetJniName (type), GetManagedClass (type.BaseType));
+				string name = GetJniName (type);
+				kls = JavaVM.DefineClass (name, GetManagedClass (type.BaseType));
+				managedTypes [name] = type;
 				var registered = new HashSet<string> ();
 				foreach (var t in BaseTypes (type).Concat (type.GetInterfaces ()))
 					foreach (var member in t.GetMembers (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)) {
@@ -149,7 +152,7 @@ namespace Android.Runtime {
 		internal static Type GetManagedType (string className)
 		{
 			lock (managedClasses)
-				return managedClasses.Keys.FirstOrDefault (t => GetJniName (t) == className);
+				return managedTypes.TryGetValue (className, out Type type) ? type : null;
 		}
 
 		static IEnumerable<Type> BaseTypes (Type type)
