@@ -29,14 +29,14 @@ namespace Android.Graphics.Drawables {
 		{
 			// A non-zero handle means a native peer is already attached, so no second native
 			// object is created.
-			if (((Handle) != (IntPtr.Zero)))
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// For a managed subclass, CreateInstance builds the native object from the runtime
 			// type rather than from class_ref, using the (Bitmap)V constructor signature, so the
 			// native object matches the subclass.
-			if (((object) this).GetType () != typeof (BitmapDrawable)) {
-				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (((object) this).GetType (), "(Landroid/graphics/Bitmap;)V", new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (bitmap))), JniHandleOwnership.TransferLocalRef);
+			if (GetType () != typeof (BitmapDrawable)) {
+				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(Landroid/graphics/Bitmap;)V", new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (bitmap))), JniHandleOwnership.TransferLocalRef);
 				return;
 			}
 
@@ -71,7 +71,7 @@ namespace Android.Graphics.Drawables {
 				// The virtual call is used only for an exact BitmapDrawable. For subclasses, the
 				// nonvirtual call on class_ref keeps a managed override that calls base.Gravity
 				// from being dispatched back through n_SetGravity_I into itself.
-				if (((object) this).GetType () == ThresholdType)
+				if (GetType () == ThresholdType)
 					global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_setGravity_I, new JValue (value));
 				else
 					global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setGravity_I, new JValue (value));
@@ -155,12 +155,12 @@ namespace Android.Graphics {
 		public Path () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer that is already attached means no new native path is created.
-			if (((Handle) != (IntPtr.Zero)))
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Subclasses are built from their runtime type with the no-argument ()V signature.
-			if (((object) this).GetType () != typeof (Path)) {
-				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (((object) this).GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+			if (GetType () != typeof (Path)) {
+				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 				return;
 			}
 
@@ -192,7 +192,7 @@ namespace Android.Graphics {
 			// Virtual only for an exact Path. Subclasses use the nonvirtual call on class_ref, so
 			// an override that calls base.AddRoundRect does not reenter itself through the
 			// callback.
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_addRoundRect_Landroid_graphics_RectF_FFLandroid_graphics_Path_Direction_, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (rect)), new JValue (rx), new JValue (ry), new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (dir)));
 			else
 				global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_addRoundRect_Landroid_graphics_RectF_FFLandroid_graphics_Path_Direction_, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (rect)), new JValue (rx), new JValue (ry), new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (dir)));
@@ -311,7 +311,7 @@ namespace Android.Graphics {
 			if (id_describeContents == IntPtr.Zero)
 				id_describeContents = JNIEnv.GetMethodID (class_ref, "describeContents", "()I");
 
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				return global::Android.Runtime.JNIEnv.CallIntMethod  (Handle, id_describeContents);
 			else
 				return global::Android.Runtime.JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_describeContents);
@@ -352,7 +352,7 @@ namespace Android.Graphics {
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (@out)), new JValue (flags));
 			else
 				global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_writeToParcel_Landroid_os_Parcel_I, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (@out)), new JValue (flags));
@@ -460,14 +460,14 @@ namespace Android.Graphics {
 		public RectF (float left, float top, float right, float bottom) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A peer that is already attached means no new native rectangle is created.
-			if (((Handle) != (IntPtr.Zero)))
+			if (Handle != IntPtr.Zero)
 				return;
 
 			// Subclasses are built from their runtime type with the (FFFF)V signature. Left, top,
 			// right and bottom are passed in that order, so new RectF(0, 0, 100, 50) spans 100
 			// across and 50 down.
-			if (((object) this).GetType () != typeof (RectF)) {
-				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (((object) this).GetType (), "(FFFF)V", new JValue (left), new JValue (top), new JValue (right), new JValue (bottom)), JniHandleOwnership.TransferLocalRef);
+			if (GetType () != typeof (RectF)) {
+				SetHandle (global::Android.Runtime.JNIEnv.CreateInstance (GetType (), "(FFFF)V", new JValue (left), new JValue (top), new JValue (right), new JValue (bottom)), JniHandleOwnership.TransferLocalRef);
 				return;
 			}
 
@@ -490,7 +490,7 @@ namespace Android.Graphics {
 			if (id_describeContents == IntPtr.Zero)
 				id_describeContents = JNIEnv.GetMethodID (class_ref, "describeContents", "()I");
 
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				return global::Android.Runtime.JNIEnv.CallIntMethod  (Handle, id_describeContents);
 			else
 				return global::Android.Runtime.JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, id_describeContents);
@@ -531,7 +531,7 @@ namespace Android.Graphics {
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
 
-			if (((object) this).GetType () == ThresholdType)
+			if (GetType () == ThresholdType)
 				global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (@out)), new JValue (flags));
 			else
 				global::Android.Runtime.JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_writeToParcel_Landroid_os_Parcel_I, new JValue (global::Android.Runtime.JNIEnv.ToJniHandle (@out)), new JValue (flags));
