@@ -432,14 +432,12 @@ namespace Android.App
                     id_setMessage_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setMessage", "(Ljava/lang/CharSequence;)Landroid/app/AlertDialog$Builder;");
                 // The message is converted into a JNI handle for the JValue argument.
                 IntPtr native_message = CharSequence.ToNative (message);
-                global::Android.App.AlertDialog.Builder __ret;
                 // Same exact-type versus subclass dispatch, so a managed override of SetMessage is
                 // not re-entered from the Java side.
                 if (GetType () == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setMessage_Ljava_lang_CharSequence_, new JValue (native_message)), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setMessage_Ljava_lang_CharSequence_, new JValue (native_message)), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setMessage_Ljava_lang_CharSequence_, new JValue (native_message)), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setMessage_Ljava_lang_CharSequence_, new JValue (native_message)), JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -463,8 +461,7 @@ namespace Android.App
                 // Wraps the incoming Java CharSequence without taking ownership, so the caller's
                 // reference stays valid.
                 global::Java.Lang.ICharSequence message = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_message, JniHandleOwnership.DoNotTransfer);
-                IntPtr __ret = JNIEnv.ToJniHandle (__this.SetMessage (message));
-                return __ret;
+                return JNIEnv.ToJniHandle (__this.SetMessage (message));
             }
 #pragma warning restore 0169
             
@@ -501,15 +498,13 @@ namespace Android.App
                 // Button text converted to a JNI handle; the listener is converted inline in the
                 // call below.
                 IntPtr native_text = CharSequence.ToNative (text);
-                global::Android.App.AlertDialog.Builder __ret;
                 // For example, a plain Builder passing text and listener makes a virtual
                 // CallObjectMethod, while a subclass instance goes nonvirtually through
                 // ThresholdClass.
                 if (GetType () == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setNegativeButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setNegativeButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setNegativeButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setNegativeButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -535,8 +530,7 @@ namespace Android.App
                 // caller's local reference.
                 global::Java.Lang.ICharSequence text = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_text, JniHandleOwnership.DoNotTransfer);
                 global::Android.Content.IDialogInterfaceOnClickListener listener = global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterfaceOnClickListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-                IntPtr __ret = JNIEnv.ToJniHandle (__this.SetNegativeButton (text, listener));
-                return __ret;
+                return JNIEnv.ToJniHandle (__this.SetNegativeButton (text, listener));
             }
 #pragma warning restore 0169
             
@@ -567,14 +561,12 @@ namespace Android.App
                     id_setNeutralButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setNeutralButton", "(Ljava/lang/CharSequence;Landroid/content/DialogInterface$OnClickListener;)Landroid/app/AlertDialog$Builder;");
                 // Converts the neutral button label for the JNI call.
                 IntPtr native_text = CharSequence.ToNative (text);
-                global::Android.App.AlertDialog.Builder __ret;
                 // Dispatch follows the exact-type check; the listener handle is passed through
                 // ToJniHandle.
                 if (GetType () == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setNeutralButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setNeutralButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setNeutralButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setNeutralButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -598,8 +590,7 @@ namespace Android.App
                 global::Android.App.AlertDialog.Builder __this = global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (native__this, JniHandleOwnership.DoNotTransfer);
                 global::Java.Lang.ICharSequence text = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_text, JniHandleOwnership.DoNotTransfer);
                 global::Android.Content.IDialogInterfaceOnClickListener listener = global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterfaceOnClickListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-                IntPtr __ret = JNIEnv.ToJniHandle (__this.SetNeutralButton (text, listener));
-                return __ret;
+                return JNIEnv.ToJniHandle (__this.SetNeutralButton (text, listener));
             }
 #pragma warning restore 0169
             
@@ -677,14 +668,12 @@ namespace Android.App
                     id_setPositiveButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setPositiveButton", "(Ljava/lang/CharSequence;Landroid/content/DialogInterface$OnClickListener;)Landroid/app/AlertDialog$Builder;");
                 // Converts the positive button label to a JNI handle.
                 IntPtr native_text = CharSequence.ToNative (text);
-                global::Android.App.AlertDialog.Builder __ret;
                 // Exact Builder instances call virtually; subclass instances call the Java base
                 // method nonvirtually through ThresholdClass.
                 if (GetType () == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setPositiveButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setPositiveButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setPositiveButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setPositiveButton_Ljava_lang_CharSequence_Landroid_content_DialogInterface_OnClickListener_, new JValue (native_text), new JValue (JNIEnv.ToJniHandle (listener))), JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -707,8 +696,7 @@ namespace Android.App
                 global::Android.App.AlertDialog.Builder __this = global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (native__this, JniHandleOwnership.DoNotTransfer);
                 global::Java.Lang.ICharSequence text = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_text, JniHandleOwnership.DoNotTransfer);
                 global::Android.Content.IDialogInterfaceOnClickListener listener = global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterfaceOnClickListener> (native_listener, JniHandleOwnership.DoNotTransfer);
-                IntPtr __ret = JNIEnv.ToJniHandle (__this.SetPositiveButton (text, listener));
-                return __ret;
+                return JNIEnv.ToJniHandle (__this.SetPositiveButton (text, listener));
             }
 #pragma warning restore 0169
             
@@ -815,13 +803,11 @@ namespace Android.App
                     id_setTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setTitle", "(Ljava/lang/CharSequence;)Landroid/app/AlertDialog$Builder;");
                 // Converts the title to a JNI handle.
                 IntPtr native_title = CharSequence.ToNative (title);
-                global::Android.App.AlertDialog.Builder __ret;
                 // Dispatch follows the ThresholdType comparison.
                 if (GetType () == ThresholdType)
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setTitle_Ljava_lang_CharSequence_, new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod  (Handle, id_setTitle_Ljava_lang_CharSequence_, new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
                 else
-                    __ret = Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setTitle_Ljava_lang_CharSequence_, new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
-                return __ret;
+                    return Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_setTitle_Ljava_lang_CharSequence_, new JValue (native_title)), JniHandleOwnership.TransferLocalRef);
             }
 
 #pragma warning disable 0169
@@ -842,8 +828,7 @@ namespace Android.App
             {
                 global::Android.App.AlertDialog.Builder __this = global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (native__this, JniHandleOwnership.DoNotTransfer);
                 global::Java.Lang.ICharSequence title = global::Java.Lang.Object.GetObject<global::Java.Lang.ICharSequence> (native_title, JniHandleOwnership.DoNotTransfer);
-                IntPtr __ret = JNIEnv.ToJniHandle (__this.SetTitle (title));
-                return __ret;
+                return JNIEnv.ToJniHandle (__this.SetTitle (title));
             }
 #pragma warning restore 0169
             

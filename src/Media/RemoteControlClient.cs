@@ -207,8 +207,7 @@ namespace Android.Media {
 				// Copies the Java string into a managed string without taking over native_value,
 				// which still belongs to the Java caller.
 				string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
-				IntPtr __ret = JNIEnv.ToJniHandle (__this.PutString (key, value));
-				return __ret;
+				return JNIEnv.ToJniHandle (__this.PutString (key, value));
 			}
 		} // MetadataEditor
 
