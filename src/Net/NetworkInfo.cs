@@ -170,15 +170,15 @@ namespace Android.Net {
 		static Delegate cb_writeToParcel_Landroid_os_Parcel_I;
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.os']/interface[@name='Parcelable']/method[@name='writeToParcel' and count(parameter)=2 and parameter[1][@type='android.os.Parcel'] and parameter[2][@type='int']]"
 		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker, Mono.Android")]
-		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel p0, int p1)
+		public virtual unsafe void WriteToParcel (global::Android.OS.Parcel @out, int flags)
 		{
 			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
 				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
-			// p0 goes to Java as its handle inside a JValue and p1 as an int, both unchanged.
+			// The parcel goes to Java as its handle inside a JValue and flags as an int, both unchanged.
 			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue (p1));
+				JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, new JValue (@out), new JValue (flags));
 			else
-				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_writeToParcel_Landroid_os_Parcel_I, new JValue (p0), new JValue (p1));
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, id_writeToParcel_Landroid_os_Parcel_I, new JValue (@out), new JValue (flags));
 		}
 
 		static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler ()
@@ -192,11 +192,11 @@ namespace Android.Net {
 		/// The parcel reference belongs to the Java caller, so it is wrapped with DoNotTransfer
 		/// before it is handed to the managed WriteToParcel, which may be overridden.
 		/// </summary>
-		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1)
+		static void n_WriteToParcel_Landroid_os_Parcel_I (IntPtr jnienv, IntPtr native__this, IntPtr native__out, int flags)
 		{
 			global::Android.Net.NetworkInfo __this = global::Java.Lang.Object.GetObject<global::Android.Net.NetworkInfo> (native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.OS.Parcel p0 = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native_p0, JniHandleOwnership.DoNotTransfer);
-			__this.WriteToParcel (p0, p1);
+			global::Android.OS.Parcel @out = global::Java.Lang.Object.GetObject<global::Android.OS.Parcel> (native__out, JniHandleOwnership.DoNotTransfer);
+			__this.WriteToParcel (@out, flags);
 		}
 
 	}

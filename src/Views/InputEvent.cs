@@ -16,6 +16,6 @@ namespace Android.Views {
 			get { return typeof (InputEvent); }
 		}
 
-		public abstract void WriteToParcel (global::Android.OS.Parcel dest, int flags);
+		public abstract void WriteToParcel (global::Android.OS.Parcel @out, int flags);
 	}
 }
