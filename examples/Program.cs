@@ -1,4 +1,4 @@
-// Drives each job through the bindings on the stand-in device VM (stubs/) and prints what the
+// Drives each feature through the bindings on the stand-in device VM (stubs/) and prints what the
 // managed handlers received and what the Java side holds.
 using System;
 using System.Collections.Generic;
